@@ -769,7 +769,7 @@ namespace Interop.Office.Core
                 {
                     // The picture is loaded from the startup folder the first time tab 4 opens. A
                     // missing file makes Image.FromFile throw here.
-                    GearBelel_31.Image = Image.FromFile(AllData.StartUpPath + "\\IMG\\GearBelel_31.Image.jpg");
+                    GearBelel_31.Image = Image.FromFile(System.IO.Path.Combine(AllData.StartUpPath, "IMG", "GearBelel_31.Image.jpg"));
                 }
             }
         }

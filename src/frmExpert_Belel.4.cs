@@ -777,7 +777,7 @@ namespace Interop.Office.Core
         {
             get
             {
-                return Convert.ToSingle(m_ha0 - szv1 * Math.Pow(Math.Sin(Convert.ToDouble(sat)), 2) / 2);
+                return Convert.ToSingle(m_ha0 - szv2 * Math.Pow(Math.Sin(Convert.ToDouble(sat)), 2) / 2);
             }
         }
         internal double Xc1
@@ -791,7 +791,7 @@ namespace Interop.Office.Core
         {
             get
             {
-                return 5 * m_ha0 / 6 - szv1 * Math.Pow(Math.Sin(sat), 2) / 2;
+                return 5 * m_ha0 / 6 - szv2 * Math.Pow(Math.Sin(sat), 2) / 2;
             }
         }
 
