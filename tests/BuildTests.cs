@@ -16,7 +16,7 @@ namespace BevelGearDesign.Tests
             Console.SetOut(printed);
             try
             {
-                alerts = Window.Alerts(() => window.Get<Button>(button).PerformClick()).ToArray();
+                alerts = window.MessagesOf(() => window.Get<Button>(button).PerformClick()).ToArray();
             }
             finally
             {
@@ -72,7 +72,7 @@ namespace BevelGearDesign.Tests
             using (var window = new Window())
             {
                 window.Type("numZ1", "20");
-                Window.Alerts(() => window.Get<ToolStripMenuItem>("toolReport").PerformClick());
+                window.Get<ToolStripMenuItem>("toolReport").PerformClick();
                 string report = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gear", "report.txt"));
                 Assert.Contains("齿轮1齿数Z1 :         20", report);
                 Assert.Contains("齿轮1分度圆直径d1:    40", report);

@@ -16,8 +16,24 @@ namespace BevelGearDesign.Tests
     {
         internal readonly frmExpert_Belel Form = new frmExpert_Belel();
 
+        /// <summary>
+        /// The texts of the message boxes the window showed; each is closed as it opens.
+        /// </summary>
+        internal readonly List<string> Messages = new List<string>();
+
+        private readonly Timer closer = new Timer { Interval = 20 };
+
         internal Window()
         {
+            closer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Messages.Add(MessageOf(box));
+                    box.Close();
+                }
+            };
+            closer.Start();
             Form.Show();
             Application.DoEvents();
         }
@@ -38,25 +54,13 @@ namespace BevelGearDesign.Tests
         }
 
         /// <summary>
-        /// Runs the action, closing each message box it shows; returns their texts.
+        /// Runs the action; returns the texts of the message boxes it showed.
         /// </summary>
-        internal static List<string> Alerts(Action action)
+        internal List<string> MessagesOf(Action action)
         {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 20 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add(MessageOf(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
+            Messages.Clear();
+            action();
+            return new List<string>(Messages);
         }
 
         private static string MessageOf(Form box)
@@ -67,6 +71,7 @@ namespace BevelGearDesign.Tests
 
         public void Dispose()
         {
+            closer.Dispose();
             Form.Close();
         }
     }

@@ -11,6 +11,7 @@ namespace BevelGearDesign.Tests
             using (var window = new Window())
             {
                 Assert.Equal("34", window.Text("txtDw"));
+                Assert.Empty(window.Messages);
             }
         }
 
@@ -27,6 +28,8 @@ namespace BevelGearDesign.Tests
                 Assert.Equal("60", window.Text("txtDw"));
                 Assert.Equal("18.43", window.Text("txtAt"));
                 Assert.Equal("333.333", window.Text("txtN2"));
+                Assert.Equal("-10.1129", window.Text("txtXf2"));
+                Assert.Equal("-10.2796", window.Text("txtXFA2"));
             }
         }
 
@@ -79,13 +82,13 @@ namespace BevelGearDesign.Tests
         {
             using (var window = new Window())
             {
-                Assert.Equal(new[] { "0<Σ<100" }, Window.Alerts(() => window.Type("seitt", "120")));
+                Assert.Equal(new[] { "0<Σ<100" }, window.MessagesOf(() => window.Type("seitt", "120")));
                 Assert.Equal("90", window.Text("seitt"));
-                Assert.Equal(new[] { "变位系数不应大于0.62" }, Window.Alerts(() => window.Type("txtX1", "-0.7")));
+                Assert.Equal(new[] { "变位系数不应大于0.62" }, window.MessagesOf(() => window.Type("txtX1", "-0.7")));
                 Assert.Equal("0", window.Text("txtX1"));
-                Assert.Equal(new[] { "齿宽过大" }, Window.Alerts(() => window.Type("txtB1_2", "25")));
+                Assert.Equal(new[] { "齿宽过大" }, window.MessagesOf(() => window.Type("txtB1_2", "25")));
                 Assert.Equal("11.404", window.Text("txtB1_2"));
-                Assert.Equal(new[] { "齿宽系数不能为0" }, Window.Alerts(() => window.Type("txtfd1_2", "0")));
+                Assert.Equal(new[] { "齿宽系数不能为0" }, window.MessagesOf(() => window.Type("txtfd1_2", "0")));
             }
         }
 
@@ -94,7 +97,7 @@ namespace BevelGearDesign.Tests
         {
             using (var window = new Window())
             {
-                Window.Alerts(() => window.Type("txtfd1_2", "0.6"));
+                window.Type("txtfd1_2", "0.6");
                 Assert.InRange(double.Parse(window.Text("txtB1_2")), 19.9, 20);
                 Assert.Equal("0.526", window.Text("txtfd1_2"));
             }
