@@ -109,7 +109,7 @@ namespace Interop.Office.Core
             }
             else
             {
-                Dw1 = sMt * GearN2 / 1000;
+                Dw1 = sMt * GearN / 1000;
             }
             ModelDocy1.Extension.SelectByID2("右视基准面", "PLANE",  0, 0, 0, false, 0, null, 0);
             ModelDocy1.InsertSketch();
@@ -380,7 +380,7 @@ namespace Interop.Office.Core
             double da2 = ddm - 2 * (shan + scn) * sMt;
             double df = ddm - 2 * shan * sMt;
             double da = ddm + 2 * shan * sMt;
-            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * sx2n * Math.Tan(san) / pyd);
+            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / pyd);
             double A = (Math.PI * sMt - S) / ddm - Inv(sat); //齿顶点展角
 
             double Ra = da / 2;
@@ -456,7 +456,7 @@ namespace Interop.Office.Core
             double df = ddm - 2 * shan * sMt;
             double da = ddm + 2 * shan * sMt;
             // Tooth thickness as a chord on the ddm circle, including the profile-shift term.
-            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * sx2n * Math.Tan(san) / pyd);
+            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / pyd);
             double A1 = (Math.PI * sMt - S) / ddm - Inv(sat); //齿顶点展角
             // The sign is flipped so the profile is generated rotated the other way. It is
             // restored to positive after the points are built.

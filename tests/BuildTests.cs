@@ -30,12 +30,14 @@ namespace BevelGearDesign.Tests
         {
             using (var window = new Window())
             {
+                window.Type("txtX1", "0.3");
                 string[] alerts;
                 string printed = Printed(window, "btnOK1", out alerts);
                 Assert.Equal(new[] { "齿轮1创建完成" }, alerts);
                 Assert.Contains("Title 零件", printed);
                 Assert.Contains("set to 圆锥齿轮17×2", printed);
                 Assert.Contains("Circle in 草图6 at (0, 0, 0), radius 0.017", printed);
+                Assert.Contains("G_Sw_0 = 3.573", printed);
                 Assert.Equal(12, Regex.Matches(printed, @"Spline in 3D草图\d: \d+ points").Count);
                 Assert.Contains("切除-放样1 through 3D草图1, 3D草图2, 3D草图3, 3D草图4, 3D草图5, 3D草图6", printed);
                 Assert.Contains("阵列(圆周)1: 17 × 切除-放样1 about 基准轴1", printed);
@@ -60,6 +62,7 @@ namespace BevelGearDesign.Tests
                 string printed = Printed(window, "btnOK2", out alerts);
                 Assert.Equal(new[] { "齿轮2创建完成" }, alerts);
                 Assert.Contains("螺旋线/涡状线1 on 草图5", printed);
+                Assert.Contains("Circle in 草图6 at (0, 0, 0), radius 0.034", printed);
                 Assert.Contains("阵列(圆周)1: 34 × 切除-放样1", printed);
                 Assert.Contains("Property [] 齿数 = 34", printed);
                 Assert.Contains("Property [默认] 螺旋方向 = 左旋", printed);
