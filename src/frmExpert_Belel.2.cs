@@ -500,12 +500,14 @@ namespace Interop.Office.Core
         /// </summary>
         private string JF2ic2
         {
-            // Uses the same table and grade as JF2ic1 with sd2, but has no grade check.
+            // Uses the same table, grade and checks as JF2ic1 with sd2.
             get
             {
                 if (sd2 > 1600)
                     return "-";
                 if (sMt > 25)
+                    return "-";
+                if (steam1 < 7)
                     return "-";
                 string s = "select [" + steam1 + "] from [JF_1_Fic] where dm >=" + sd2 + " and Mm>=" + sMt + " order by ID asc limit 1";
                 object o = backFirstValue(s);
@@ -585,11 +587,13 @@ namespace Interop.Office.Core
         /// </summary>
         private string JfiEc2
         {
-            // Same table as JfiEc1 with sd2, but without the module limit.
+            // Same table and limits as JfiEc1, with sd2.
             get
             {
                 short i = steam2;
                 if (i < 7 || i > 12)
+                    return "-";
+                if (sMt > 16)
                     return "-";
                 string s = "select [" + i + "] from [JF_2_iEc] where dm >=" + sd2 +
                     " and Mm>=" + sMt + " order by ID asc limit 1";
@@ -1204,6 +1208,8 @@ namespace Interop.Office.Core
                 btnGear1.BackColor = btnGear2.BackColor;
                 btnGear2.BackColor = Color.White;                
                 btnGear1.FlatStyle = FlatStyle.Standard;
+                PicExternalD.Visible = true;
+                picInternalD.Visible = false;
                 Updata2();
                 #endregion
             }

@@ -71,7 +71,7 @@ namespace Interop.Office.Core
                     this.txtfd1_2.Text = System.Convert.ToString(System.Math.Round(this.sooor1, 3));
                     return;
                 }
-                else if (System.Convert.ToDouble(txtfd1_2.Text) != this.sb1)
+                else if (System.Convert.ToDouble(txtfd1_2.Text) != System.Math.Round(this.sooor1, 3))
                 {
                     this.ooor1 = System.Convert.ToDouble(txtfd1_2.Text);
                     // The width is derived from the coefficient, then clamped. With srm1 = 100 and
@@ -651,7 +651,7 @@ namespace Interop.Office.Core
             mytt = mytt + 1;
             myTab.Rows[mytt][0] = "径向变位系数";
             myTab.Rows[mytt][1] = "xn";
-            myTab.Rows[mytt][2] = "" + sxn.ToString();
+            myTab.Rows[mytt][2] = "" + (isGear1 ? sx1n : sx2n).ToString();
             if (isGear1)
             {
                 mytt = mytt + 1;
@@ -799,8 +799,9 @@ namespace Interop.Office.Core
             {
                 Excel1.SetExcelFromTableCOM(myTab, tempDir, null, false, true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                StringOperate.Alert(ex.Message);
             }
             if (mSwModel != null)
             {

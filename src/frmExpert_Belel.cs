@@ -1184,9 +1184,9 @@ namespace Interop.Office.Core
         /// <summary>
         /// Backlash allowance for gear 1 as a display string. The value from the diameter/angle
         /// table is scaled by the factor for the selected minimum-backlash type and tooth grade,
-        /// then divided by 1000. The result is "-" when the first lookup throws. If only the second
-        /// step fails, the table value divided by 1000 is returned, or the raw value when that
-        /// conversion also fails.
+        /// then divided by 1000. The result is "-" when the first lookup throws or finds no row. If
+        /// only the second step fails, the table value divided by 1000 is returned, or the raw value
+        /// when that conversion also fails.
         /// </summary>
         private string JEss1
         {
@@ -1214,12 +1214,15 @@ namespace Interop.Office.Core
                     double jjjd = soo1 * 180 / Math.PI;
                     string _sql = "select [" + zd + "] from [J_0_Ess] where [Mm]>=" + sMt.ToString() + " and [data]>=" + jjjd.ToString() + " order by [ID] ASC limit 1";
                     object val = backFirstValue(_sql);
+                    // A module or angle beyond the last row finds no row, and the allowance is "-".
+                    if (val == null)
+                        return "-";
 
                     try
                     {
-                        // Convert.ToInt16 throws on null, on non-numeric text, or on a value
-                        // outside the short range, and any of these drops into the fallback catch
-                        // below. A fractional value is rounded rather than truncated.
+                        // Convert.ToInt16 throws on non-numeric text or on a value outside the
+                        // short range, and either drops into the fallback catch below. A
+                        // fractional value is rounded rather than truncated.
                         int dzb = System.Convert.ToInt16(val);
                         // Single quotes are doubled so the combo box text stays inside the SQL
                         // string literal.
@@ -1245,8 +1248,6 @@ namespace Interop.Office.Core
                         }
                         catch
                         { }
-                        // If val is null here, val.ToString() throws a NullReferenceException. The
-                        // outer catch turns that into "-".
                         return val.ToString();
                     }
 
@@ -1283,6 +1284,8 @@ namespace Interop.Office.Core
                     double jjjd = soo2 * 180 / Math.PI;
                     string _sql = "select [" + zd + "] from J_0_Ess where [Mm]>=" + sMt.ToString() + " and [data]>=" + jjjd.ToString() + " order by [ID] ASC limit 1";
                     object val = backFirstValue(_sql);
+                    if (val == null)
+                        return "-";
 
                     try
                     {

@@ -58,6 +58,7 @@ namespace BevelGearDesign.Tests
             using (var window = new Window())
             {
                 window.Type("cmbB", "35");
+                window.Type("txtX1", "0.3");
                 string[] alerts;
                 string printed = Printed(window, "btnOK2", out alerts);
                 Assert.Equal(new[] { "齿轮2创建完成" }, alerts);
@@ -66,6 +67,7 @@ namespace BevelGearDesign.Tests
                 Assert.Contains("阵列(圆周)1: 34 × 切除-放样1", printed);
                 Assert.Contains("Property [] 齿数 = 34", printed);
                 Assert.Contains("Property [默认] 螺旋方向 = 左旋", printed);
+                Assert.Contains("Property [默认] 径向变位系数 = 0" + Environment.NewLine, printed);
             }
         }
 

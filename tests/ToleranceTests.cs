@@ -59,6 +59,10 @@ namespace BevelGearDesign.Tests
                 Assert.Equal("-", window.Text("txtJ_Fr1"));
                 Assert.Equal("-", window.Text("txtJ_Fp1"));
                 Assert.Equal("0.1", window.Text("txtJ_Fr2"));
+
+                window.Type("cmbM", "30");
+                window.Type("cmbJmin", "C");
+                Assert.Equal("-", window.Text("txtJ_Ess"));
             }
         }
     }

@@ -100,6 +100,10 @@ namespace BevelGearDesign.Tests
                 window.Type("txtfd1_2", "0.6");
                 Assert.InRange(double.Parse(window.Text("txtB1_2")), 19.9, 20);
                 Assert.Equal("0.526", window.Text("txtfd1_2"));
+
+                window.Type("txtB1_2", "12");
+                Assert.Equal("12", window.Text("txtB1_2"));
+                Assert.Equal("0.316", window.Text("txtfd1_2"));
             }
         }
 
