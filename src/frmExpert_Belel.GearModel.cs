@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-
 using System.Windows.Forms;
 using System.Collections;
-using SolidWorks;
 using SolidWorks.Interop.sldworks;
 
 namespace Interop.Office.Core

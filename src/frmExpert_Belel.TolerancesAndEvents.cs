@@ -1,18 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
-
-using SolidWorks.Interop.sldworks;
-
 using CheckEnvironmentDLL;
-using System.Data.SQLite;
-
-using Microsoft.Office.Interop.Excel;
-using Operation = Microsoft.Office.Interop.Excel.XlPageOrientation;
-using Operation1 = Microsoft.Office.Interop.Excel.XlPaperSize;
 
 namespace Interop.Office.Core
 {

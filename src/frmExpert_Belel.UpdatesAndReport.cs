@@ -1,10 +1,8 @@
 using System.Data;
 using System;
 using System.Windows.Forms;
-using System.Drawing.Printing;
 using System.IO;
 using Excel;
-using Microsoft.Office.Interop.Excel;
 using SolidWorks.Interop.sldworks;
 using SolidWorks.Interop.swconst;
 using System.Text;

@@ -1,9 +1,5 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using SolidWorks.Interop.sldworks;
-using System.Linq;
 
 namespace Interop.Office.Core
 {

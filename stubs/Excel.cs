@@ -6,10 +6,6 @@ using System.Linq;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlPageOrientation { }
-
-    public enum XlPaperSize { }
-
     public class Application
     {
         public bool Visible { get; set; }
