@@ -24,10 +24,6 @@ namespace Interop.Office.Core
         internal double y;
     }
 
-    internal class GetSystemPath
-    {
-    }
-
     internal class SolidWorksMethod
     {
         /// <summary>

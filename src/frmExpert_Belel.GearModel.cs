@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Collections;
+using System.Collections.Generic;
 using SolidWorks.Interop.sldworks;
 
 namespace Interop.Office.Core
@@ -32,7 +32,6 @@ namespace Interop.Office.Core
             toolCalculate.PerformClick();//执行计算
             double[] sss = this.shengchengjisuan(bIsGear1);//取得结果
             double GearN = sss[17];//齿数
-            double GearN2 = sss[18];//大齿轮齿数
             double theta1 = sss[14];//大端
             double theta2 = sss[15];//大端
             double alp1 = sss[12];//顶角
@@ -97,17 +96,9 @@ namespace Interop.Office.Core
             ModelDocy1.EditRebuild3();
 
             //创建参考草图圆
-            double Dw1 = 0;//齿轮参考分度园直径
             // Reference pitch diameter uses the tooth count of whichever gear is being built. sMt
             // is in mm, so /1000 gives metres.
-            if (bIsGear1)
-            {
-                Dw1 = sMt * GearN / 1000;
-            }
-            else
-            {
-                Dw1 = sMt * GearN / 1000;
-            }
+            double Dw1 = sMt * GearN / 1000;//齿轮参考分度园直径
             ModelDocy1.Extension.SelectByID2("右视基准面", "PLANE",  0, 0, 0, false, 0, null, 0);
             ModelDocy1.InsertSketch();
             ModelDocy1.ShowNamedView2(StringOperate.CEN("*正视于"), 0);
@@ -121,8 +112,8 @@ namespace Interop.Office.Core
             myParameter = (Dimension)ModelDocy1.Parameter(("D1@草图2"));
             // Writing a slightly different value first means the second write always changes the
             // dimension, even when it already held RootDiameterGearOne.
-            myParameter.SetSystemValue2(RootDiameterGearOne + 0.01, (int)1);
-            myParameter.SetSystemValue2(RootDiameterGearOne, (int)1);
+            myParameter.SetSystemValue2(RootDiameterGearOne + 0.01, 1);
+            myParameter.SetSystemValue2(RootDiameterGearOne, 1);
 
             double arcDomradii = RootDiameterGearOne - SketchX0GearOne;
             // Helix pitch derived from the pitch value and theta1. It is then projected by
@@ -240,7 +231,7 @@ namespace Interop.Office.Core
                     // The box is sized from zz and the root value so it encloses every entity just
                     // drawn in this 3D sketch.
                     ModelDocy1.Extension.SketchBoxSelect(0, -zz, 2 * zz, 2 * RootDiameterGearOne, 3 * zz, -2 * zz);
-                    bool IsRotated1 = ModelDocy1.SketchManager.RotateOrCopy3DAboutXYZ(false, 1, false, r2, 0, 0, dsita, 0, 0);
+                    ModelDocy1.SketchManager.RotateOrCopy3DAboutXYZ(false, 1, false, r2, 0, 0, dsita, 0, 0);
                 }
 
                 ModelDocy1.SketchManager.Insert3DSketch(true);//完成3D草图绘制
@@ -372,7 +363,6 @@ namespace Interop.Office.Core
             {
                 pyd = sZ2 / Math.Cos(soo2);
             }
-            double pyd2 = Math.Round(pyd, 0);
             double ddm = sMt * pyd;
             double da2 = ddm - 2 * (shan + scn) * sMt;
             double df = ddm - 2 * shan * sMt;
@@ -384,15 +374,6 @@ namespace Interop.Office.Core
             double Rf = df / 2;
             double Rm = da2 / 2;
             double Rpp = Rf - Rm;
-            double Theta;
-            if (df > da2 + sppn * 2 * sMt)
-            {
-                Theta = 0;
-            }
-            else
-            {
-                Theta = Math.Acos(Rf / (Rm + sppn * sMt));
-            }
 
             int ii = 0;
             for (double thetal = A; thetal <= 2; thetal += 0.02)
@@ -463,7 +444,6 @@ namespace Interop.Office.Core
             double Rf = df / 2;
             double Rm = da2 / 2;
             double Rpp = Rf - Rm;
-            double TB = sppn * sMt;
             double Theta;
             // Roll angle starts at 0 when db exceeds the bound. Otherwise it starts where the
             // involute meets the circle of radius Rm + sppn·sMt.
@@ -476,7 +456,7 @@ namespace Interop.Office.Core
                 Theta = Math.Acos(Rb / (Rm + sppn * sMt));
             }
 
-            object unknown = null;
+            double unknown = 0;
             int m = 2;
 
             // This loop only counts how many 0.02 rad steps fit before the profile passes da /
@@ -487,13 +467,13 @@ namespace Interop.Office.Core
                 unknown = db / 2 * Math.Sin(A1) * (Math.Sin(thetal) - thetal * Math.Cos(thetal)) + db / 2 * Math.Cos(A1) * (Math.Cos(thetal) + thetal * Math.Sin(thetal));
 
                 m = m + 1;
-                if (Convert.ToDouble(unknown) > da / 1.9 || m > 95)
+                if (unknown > da / 1.9 || m > 95)
                 {
                     break;
                 }
             }
 
-            ArrayList A = new ArrayList();
+            List<dbPoint> A = new List<dbPoint>();
 
             //------生成渐开线线数据------------------------
             double thetal2 = Theta;
@@ -536,26 +516,20 @@ namespace Interop.Office.Core
                 // Points at or below Rm are removed. The index steps back after each removal so
                 // the next element is not skipped. At least one point must remain, because A[0] is
                 // read next.
-                if (((dbPoint)A[j]).y <= Rm)
+                if (A[j].y <= Rm)
                 {
                     A.RemoveAt(j);
                     j--;
                 }
             }
 
-            dbPoint p0 = (dbPoint)A[0];
+            dbPoint p0 = A[0];
             dbPoint p1 = new dbPoint();
             p1.x = p0.x * 0.9;
             p1.y = Math.Min(Rf, p0.y);
             dbPoint p2 = new dbPoint();
             p2.x = Math.Abs(p1.x - Rpp);
             p2.y = Math.Min(Rm, p0.y);
-            dbPoint p3 = new dbPoint();
-            p3.x = p2.x * 0.95;
-            p3.y = p2.y;
-            dbPoint p4 = new dbPoint();
-            p4.x = p2.x * 0.9;
-            p4.y = p2.y;
             dbPoint p5 = new dbPoint();
             p5.x = p2.x * 0.8;
             p5.y = p2.y;
@@ -568,7 +542,7 @@ namespace Interop.Office.Core
             int ii = 0;
             while (ii < A.Count)
             {
-                dbPoint pt = (dbPoint)A[ii];
+                dbPoint pt = A[ii];
                 NC[ii, 0] = pt.x;
                 NC[ii, 1] = pt.y;
                 ii++;
@@ -598,11 +572,6 @@ namespace Interop.Office.Core
             {
                 a = a * Math.PI / 180;
             }
-            return Math.Tan(a) - a;
-        }
-
-        internal double Inv(double a)
-        {
             return Math.Tan(a) - a;
         }
 
@@ -774,7 +743,7 @@ namespace Interop.Office.Core
         {
             get
             {
-                return Convert.ToSingle(m_ha0 - szv2 * Math.Pow(Math.Sin(Convert.ToDouble(sat)), 2) / 2);
+                return Convert.ToSingle(m_ha0 - szv2 * Math.Pow(Math.Sin(sat), 2) / 2);
             }
         }
         internal double Xc1

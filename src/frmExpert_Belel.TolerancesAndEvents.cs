@@ -132,18 +132,6 @@ namespace Interop.Office.Core
         }
         #endregion;
 
-        /// <summary>
-        /// Gives the same value as JF2iE1. The two names read back one result.
-        /// </summary>
-        private string Jf2iE1
-        {
-            get { return JF2iE1; }
-        }
-        private string Jf2iE2
-        {
-            get { return JF2iE2; }
-        }
-
         #region 齿轮1
         /// <summary>
         /// 齿距极限偏差
@@ -502,8 +490,7 @@ namespace Interop.Office.Core
                 object o = backFirstValue(s);
                 try { o = Convert.ToDouble(o) / 1000; }
                 catch { }
-                string fic2 = o.ToString();
-                return fic2;
+                return o.ToString();
             }
         }
 
@@ -743,14 +730,7 @@ namespace Interop.Office.Core
             // tolerance lookups, and tab 4 loads its picture only once.
             if (index == 2)
             {
-                if (btnGear2.FlatStyle == FlatStyle.Popup)
-                {
-                    Updata2();
-                }
-                else
-                {
-                    Updata2();
-                }
+                Updata2();
             }
             else if (index == 3)
             {
@@ -1097,7 +1077,7 @@ namespace Interop.Office.Core
         private void btnOK1_Click(object sender, EventArgs e)
         {
             // The connection check result is not used. Calculation still runs when it fails.
-            if (!Dbtool2.hasconn(true, this.FindForm())) { }
+            Dbtool2.hasconn(true, this.FindForm());
             // The calculation runs before the CAD check here, but in btnOK2 it runs after it, so
             // gear 1 still refreshes its values when the CAD program is not running.
             toolCalculate_Click(null, null);
@@ -1118,7 +1098,7 @@ namespace Interop.Office.Core
 
         private void btnOK2_Click(object sender, EventArgs e)
         {
-            if (!Dbtool2.hasconn(true, this.FindForm())) { }
+            Dbtool2.hasconn(true, this.FindForm());
             if (AllData.iSwApp == null) return;
             toolCalculate_Click(null, null);
             try
@@ -1166,11 +1146,7 @@ namespace Interop.Office.Core
         {
             // Clicking the already active button does nothing. Otherwise the two buttons swap
             // their style and colour, and the data is recomputed for the selected gear.
-            if (btnGear1.FlatStyle == FlatStyle.Popup)
-            {
-
-            }
-            else
+            if (btnGear1.FlatStyle != FlatStyle.Popup)
             {
                 #region pictureBox1.Image
                 btnGear1.FlatStyle = FlatStyle.Popup;
@@ -1186,11 +1162,7 @@ namespace Interop.Office.Core
 
         private void btnGear2_Click(object sender, EventArgs e)
         {
-            if (btnGear2.FlatStyle == FlatStyle.Popup)
-            {
-
-            }
-            else
+            if (btnGear2.FlatStyle != FlatStyle.Popup)
             {
                 #region pictureBox1.Image
                 btnGear2.FlatStyle = FlatStyle.Popup;

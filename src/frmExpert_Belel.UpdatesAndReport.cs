@@ -187,9 +187,9 @@ namespace Interop.Office.Core
                 this.txtHcn.Text = System.Convert.ToString(System.Math.Round(shn2h, 2));
                 this.txtS.Text = System.Convert.ToString(System.Math.Round(ss2, 2));
                 // Angles are held in radians and shown in degrees, so 0.349 displays as 20.0.
-                this.txtAt.Text = System.Convert.ToString(System.Math.Round(soo2 * 180 / 3.141592653589793, 2));
-                this.txtAtw.Text = System.Convert.ToString(System.Math.Round(stha2 * 180 / 3.141592653589793, 2));
-                this.txtBb.Text = System.Convert.ToString(System.Math.Round(sthf2 * 180 / 3.141592653589793, 2));
+                this.txtAt.Text = System.Convert.ToString(System.Math.Round(soo2 * 180 / System.Math.PI, 2));
+                this.txtAtw.Text = System.Convert.ToString(System.Math.Round(stha2 * 180 / System.Math.PI, 2));
+                this.txtBb.Text = System.Convert.ToString(System.Math.Round(sthf2 * 180 / System.Math.PI, 2));
                 this.txtPtb.Text = System.Convert.ToString(System.Math.Round(srv2, 2));
 
                 // The box shows Wk and the span count separated by "//", with the count rounded to
@@ -207,9 +207,9 @@ namespace Interop.Office.Core
                 this.txtSc.Text = System.Convert.ToString(System.Math.Round(ssn1h, 2));
                 this.txtHcn.Text = System.Convert.ToString(System.Math.Round(shn1h, 2));
                 this.txtS.Text = System.Convert.ToString(System.Math.Round(ss1, 2));
-                this.txtAt.Text = System.Convert.ToString(System.Math.Round(soo1 * 180 / 3.141592653589793, 2));
-                this.txtAtw.Text = System.Convert.ToString(System.Math.Round(stha1 * 180 / 3.141592653589793, 2));
-                this.txtBb.Text = System.Convert.ToString(System.Math.Round(sthf1 * 180 / 3.141592653589793, 2));
+                this.txtAt.Text = System.Convert.ToString(System.Math.Round(soo1 * 180 / System.Math.PI, 2));
+                this.txtAtw.Text = System.Convert.ToString(System.Math.Round(stha1 * 180 / System.Math.PI, 2));
+                this.txtBb.Text = System.Convert.ToString(System.Math.Round(sthf1 * 180 / System.Math.PI, 2));
                 this.txtPtb.Text = System.Convert.ToString(System.Math.Round(srv1, 2));
                 this.txtSw.Text = System.Convert.ToString(System.Math.Round(swm1, 2)) + "//" + System.Convert.ToString(System.Math.Round(sk1, 0));
             }
@@ -223,11 +223,11 @@ namespace Interop.Office.Core
                 // than sbbm: asin(sin 35° × (1 + 0.5·sooor1)), in degrees. For sooor1 = 0.3:
                 // 0.5736 × 1.15 = 0.6596, and asin gives 41.27°. Asin yields NaN once the product
                 // exceeds 1, which happens for sooor1 above about 1.49.
-                this.txtPt.Text = System.Math.Round(System.Math.Asin(System.Math.Sin(35.0 / 180 * 3.141592653589793) * (1 - -0.5 * sooor1)) * 180 / 3.141592653589793, 3).ToString();
+                this.txtPt.Text = System.Math.Round(System.Math.Asin(System.Math.Sin(35.0 / 180 * System.Math.PI) * (1 + 0.5 * sooor1)) * 180 / System.Math.PI, 3).ToString();
             }
             else
             {
-                this.txtPt.Text = System.Convert.ToString(System.Math.Round(sbbm * 180 / 3.141592653589793, 3));
+                this.txtPt.Text = System.Convert.ToString(System.Math.Round(sbbm * 180 / System.Math.PI, 3));
             }
         }
         #endregion
@@ -356,9 +356,9 @@ namespace Interop.Office.Core
             this.txtJ_F1i1.Text = this.JFi1;
             this.txtJ_F1i2.Text = this.JFi2;
             this.txtJ_F2iE1.Text = this.JF2iE1;
-            this.txtJ_F2iE2.Text = this.Jf2iE2;
-            this.txtJ_2f2iE1.Text = this.Jf2iE1;
-            this.txtJ_2f2iE2.Text = this.Jf2iE2;
+            this.txtJ_F2iE2.Text = this.JF2iE2;
+            this.txtJ_2f2iE1.Text = this.JF2iE1;
+            this.txtJ_2f2iE2.Text = this.JF2iE2;
             this.txtJ_Fp1.Text = this.JFp1;
             this.txtJ_Fp2.Text = this.JFp2;
             this.txtJ_Fr1.Text = this.JFr1;
@@ -451,13 +451,11 @@ namespace Interop.Office.Core
         {
             // Jmin is stored before txtJ_Ess is refreshed from JEss1.
             this.Jmin = cmbJmin.Text;
-            this.Jmin = cmbJmin.Text;
             this.txtJ_Ess.Text = JEss1;
         }
 
         private void cmbJmax_TextChanged(object sender, EventArgs e)
         {
-            this.Jmax = cmbJmax.Text;
             this.Jmax = cmbJmax.Text;
             this.txtJ_Ts.Text = JTs1;
         }
@@ -565,9 +563,7 @@ namespace Interop.Office.Core
             list.AppendLine("生成日期：" + DateTime.Now.ToShortDateString());
             #endregion
 
-            backMethod WriteText = new backMethod();
-
-            WriteText.WriteTextFileCreate(sFilePath, StringOperate.Big5Convert(list.ToString()), Encoding.UTF8);
+            new backMethod().WriteTextFileCreate(sFilePath, StringOperate.Big5Convert(list.ToString()), Encoding.UTF8);
         }
         #endregion
         /// <summary>
@@ -769,16 +765,14 @@ namespace Interop.Office.Core
                     // The old value is deleted first because Add2 does not overwrite a property
                     // that already exists, so a re-run would otherwise keep stale values.
                     myManager.Delete(cusName);
-                    int result = myManager.Add2(cusName, (int)swCustomInfoType_e.swCustomInfoText, cLst);
+                    myManager.Add2(cusName, (int)swCustomInfoType_e.swCustomInfoText, cLst);
                 }
             }
 
-            string excelexName = PSetUp.ExcelExtension;
             ExcelOperate Excel1 = new ExcelOperate();
             // Insertion stops only when bHasSetUpExcel2 returns 0 and bHasSetUpExcel is also
             // false.
-            int existexcel = Excel1.bHasSetUpExcel2();
-            if (existexcel == 0)
+            if (Excel1.bHasSetUpExcel2() == 0)
             {
                 if (Excel1.bHasSetUpExcel() == false)
                 {
@@ -786,10 +780,9 @@ namespace Interop.Office.Core
                     return;
                 }
             }
-            GetSystemPath checkForSystemProcess = new GetSystemPath();
             // The tick count makes each temporary file name distinct, so repeated inserts do not
             // collide on one file.
-            string tempDir = Path.GetTempPath() + System.DateTime.Now.Ticks.ToString() + excelexName;
+            string tempDir = Path.GetTempPath() + System.DateTime.Now.Ticks.ToString() + PSetUp.ExcelExtension;
             // This conversion runs after the drawing properties were written, so only the
             // spreadsheet receives the converted text.
             myTab = StringOperate.Big5Convert(myTab);
@@ -805,7 +798,7 @@ namespace Interop.Office.Core
             {
                 mSwModel.Extension.SelectByID2(StringOperate.CEN("工作表"), "OLEITEM", 0, 0, 0, false, 0, null, 0);
 
-                bool value = mSwModel.InsertObjectFromFile(tempDir, false, -0.5, 0.5, 0);
+                mSwModel.InsertObjectFromFile(tempDir, false, -0.5, 0.5, 0);
                 // The report file is rewritten on every call and then embedded at the origin. The
                 // spreadsheet goes in at (-0.5, 0.5).
                 string sFilePath = AllData.StartUpPath + @"\gear\report.txt";
