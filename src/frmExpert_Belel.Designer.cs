@@ -316,7 +316,7 @@ namespace Interop.Office.Core
             this.toolReport.Name = "toolReport";
             this.toolReport.Size = new System.Drawing.Size(68, 21);
             this.toolReport.Text = "设计报告";
-            this.toolReport.Click += new System.EventHandler(this.toolStripSplitButton1_ButtonClick);
+            this.toolReport.Click += new System.EventHandler(this.toolReport_Click);
             // 
             // btnHelp
             // 
@@ -1005,7 +1005,7 @@ namespace Interop.Office.Core
             this.T_ZhiXian.TabIndex = 0;
             this.T_ZhiXian.Text = "直齿";
             this.T_ZhiXian.UseVisualStyleBackColor = true;
-            this.T_ZhiXian.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.T_ZhiXian.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // T_HuChi
             // 
@@ -1016,7 +1016,7 @@ namespace Interop.Office.Core
             this.T_HuChi.TabIndex = 1;
             this.T_HuChi.Text = "弧齿";
             this.T_HuChi.UseVisualStyleBackColor = true;
-            this.T_HuChi.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.T_HuChi.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // T_BaiXian
             // 
@@ -1027,7 +1027,7 @@ namespace Interop.Office.Core
             this.T_BaiXian.TabIndex = 2;
             this.T_BaiXian.Text = "摆线";
             this.T_BaiXian.UseVisualStyleBackColor = true;
-            this.T_BaiXian.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.T_BaiXian.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // T_Zdy
             // 
@@ -1040,7 +1040,7 @@ namespace Interop.Office.Core
             this.T_Zdy.TabStop = true;
             this.T_Zdy.Text = "自定义";
             this.T_Zdy.UseVisualStyleBackColor = true;
-            this.T_Zdy.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.T_Zdy.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // groupBox15
             // 
@@ -1113,7 +1113,7 @@ namespace Interop.Office.Core
             this.CX_GBT.TabStop = true;
             this.CX_GBT.Text = "GB1356-88";
             this.CX_GBT.UseVisualStyleBackColor = true;
-            this.CX_GBT.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_GBT.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // CX_GLS
             // 
@@ -1124,7 +1124,7 @@ namespace Interop.Office.Core
             this.CX_GLS.TabIndex = 1;
             this.CX_GLS.Text = "YA162-74";
             this.CX_GLS.UseVisualStyleBackColor = true;
-            this.CX_GLS.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_GLS.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // CX_ANMS
             // 
@@ -1135,7 +1135,7 @@ namespace Interop.Office.Core
             this.CX_ANMS.TabIndex = 2;
             this.CX_ANMS.Text = "AIM20-8.5";
             this.CX_ANMS.UseVisualStyleBackColor = true;
-            this.CX_ANMS.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_ANMS.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // CX_LKS
             // 
@@ -1146,7 +1146,7 @@ namespace Interop.Office.Core
             this.CX_LKS.TabIndex = 3;
             this.CX_LKS.Text = "K7K7";
             this.CX_LKS.UseVisualStyleBackColor = true;
-            this.CX_LKS.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_LKS.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // CX_ALK
             // 
@@ -1157,7 +1157,7 @@ namespace Interop.Office.Core
             this.CX_ALK.TabIndex = 4;
             this.CX_ALK.Text = "ALK5-24-15";
             this.CX_ALK.UseVisualStyleBackColor = true;
-            this.CX_ALK.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_ALK.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // CX_KLG
             // 
@@ -1168,7 +1168,7 @@ namespace Interop.Office.Core
             this.CX_KLG.TabIndex = 5;
             this.CX_KLG.Text = "KLG";
             this.CX_KLG.UseVisualStyleBackColor = true;
-            this.CX_KLG.CheckedChanged += new System.EventHandler(this.zczcltt_CheckedChanged);
+            this.CX_KLG.CheckedChanged += new System.EventHandler(this.toothForm_CheckedChanged);
             // 
             // tabDimension
             // 
@@ -2854,7 +2854,7 @@ namespace Interop.Office.Core
             this.Name = "frmExpert_Belel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "锥齿轮设计";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmExpert_Bele2_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmExpert_Belel_FormClosed);
             this.Load += new System.EventHandler(this.frmExpert_Load);
             this.GroupBox10.ResumeLayout(false);
             this.GroupBox10.PerformLayout();

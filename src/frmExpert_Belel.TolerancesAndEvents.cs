@@ -718,7 +718,7 @@ namespace Interop.Office.Core
         }
         #endregion
 
-        private void frmExpert_Bele2_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmExpert_Belel_FormClosed(object sender, FormClosedEventArgs e)
         {
             Dispose(true);
         }
@@ -726,11 +726,11 @@ namespace Interop.Office.Core
         private void tabGear_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = tabGear.SelectedIndex;
-            // Tab 2 refreshes data with Updata2 whichever gear button is active. Tab 3 reruns the
-            // tolerance lookups, and tab 4 loads its picture only once.
+            // Tab 2 refreshes the dimensions of the selected gear. Tab 3 reruns the tolerance
+            // lookups, and tab 4 loads its picture only once.
             if (index == 2)
             {
-                Updata2();
+                UpdateDimensions();
             }
             else if (index == 3)
             {
@@ -752,7 +752,7 @@ namespace Interop.Office.Core
         /// addendum, clearance) for the chosen tooth form. Clearing and refilling the lists each
         /// time makes sure values from another standard do not carry over.
         /// </summary>
-        private void zczcltt_CheckedChanged(object sender, EventArgs e)
+        private void toothForm_CheckedChanged(object sender, EventArgs e)
         {
             cmbB.Enabled = true;
             groupBox16.Enabled = true;
@@ -1113,7 +1113,7 @@ namespace Interop.Office.Core
             }
         }
 
-        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        private void toolReport_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1131,15 +1131,15 @@ namespace Interop.Office.Core
 
         private void toolCalculate_Click(object sender, EventArgs e)
         {
-            updata1();
-            Updata2();
+            UpdateGeometry();
+            UpdateDimensions();
             // The tolerance tab is refreshed only on a real click. Calls from the build buttons
             // pass a null sender and skip it.
             if (sender != null)
             {
                 tabTolerances_Click(null, null);
             }
-            updata4();
+            UpdateLoads();
         }
 
         private void btnGear1_Click(object sender, EventArgs e)
@@ -1155,7 +1155,7 @@ namespace Interop.Office.Core
                 btnGear2.FlatStyle = FlatStyle.Standard;
                 PicExternalD.Visible = false;
                 picInternalD.Visible = true;
-                Updata2();
+                UpdateDimensions();
                 #endregion
             }
         }
@@ -1171,12 +1171,12 @@ namespace Interop.Office.Core
                 btnGear1.FlatStyle = FlatStyle.Standard;
                 PicExternalD.Visible = true;
                 picInternalD.Visible = false;
-                Updata2();
+                UpdateDimensions();
                 #endregion
             }
         }
 
-        #region seitt cmbZ1 cmbZ2 cmbModule zczcltt 齿宽等...
+        #region seitt numZ1 numZ2 cmbA cmbB cmbM cmbHa cmbHc cmbFillet
         private void seitt_TextChanged(object sender, EventArgs e)
         {
             try

@@ -43,7 +43,7 @@ namespace Interop.Office.Core
                     }
                 }
                 // These three options together force cmbB to 35, matching the fixed 35° used in
-                // Updata2.
+                // UpdateDimensions.
                 if (T_HuChi.Checked && CG_ddx.Checked && CX_GLS.Checked)
                 {
                     cmbB.Text = "35";
@@ -164,13 +164,13 @@ namespace Interop.Office.Core
         }
 
         #endregion
-        #region 更新2
+        #region 更新尺寸
         /// <summary>
         /// Fills the geometry boxes for whichever gear is selected. A Popup style on btnGear2 means
         /// gear 2, any other style means gear 1. The pair-level boxes after the branch are the same
         /// for both.
         /// </summary>
-        private void Updata2()
+        private void UpdateDimensions()
         {
             if (btnGear2.FlatStyle == FlatStyle.Popup)
             {
@@ -231,13 +231,13 @@ namespace Interop.Office.Core
             }
         }
         #endregion
-        #region 更新1
+        #region 更新几何参数
         /// <summary>
         /// Every assignment fires that control's TextChanged handler. Handlers that compare against
         /// the stored value, such as those for txtX1 and txtX2, do nothing when the value already
         /// matches.
         /// </summary>
-        private void updata1()
+        private void UpdateGeometry()
         {
             try
             {
@@ -265,12 +265,12 @@ namespace Interop.Office.Core
             }
         }
         #endregion
-        #region 更新4
+        #region 更新载荷
         /// <summary>
         /// Power and speed of gear 1 are shown as stored. The derived values are rounded to 3
         /// places.
         /// </summary>
-        private void updata4()
+        private void UpdateLoads()
         {
             this.txtP1.Text = System.Convert.ToString(sP1);
             this.txtP2.Text = System.Convert.ToString(System.Math.Round(sP2, 3));
@@ -298,7 +298,7 @@ namespace Interop.Office.Core
                 if (System.Convert.ToDouble(txtP1.Text) != this.sP1)
                 {
                     this.P1 = System.Convert.ToDouble(txtP1.Text);
-                    this.updata4();
+                    this.UpdateLoads();
                 }
             }
             catch (System.Exception ex)
@@ -316,7 +316,7 @@ namespace Interop.Office.Core
                 if (System.Convert.ToDouble(txtE.Text) != this.sE)
                 {
                     this.E = System.Convert.ToSingle(txtE.Text);
-                    this.updata4();
+                    this.UpdateLoads();
                 }
             }
             catch (System.Exception ex)
@@ -334,7 +334,7 @@ namespace Interop.Office.Core
                 if (System.Convert.ToDouble(txtN1.Text) != this.sN1)
                 {
                     this.N1 = System.Convert.ToDouble(txtN1.Text);
-                    this.updata4();
+                    this.UpdateLoads();
                 }
             }
             catch (System.Exception ex)
