@@ -30,27 +30,26 @@ namespace Interop.Office.Core
             // The calculation must run before shengchengjisuan is read, or the result array holds
             // values from the previous inputs.
             toolCalculate.PerformClick();//执行计算
-            double[] sss = this.shengchengjisuan(bIsGear1);//取得结果
-            double GearN = sss[17];//齿数
-            double theta1 = sss[14];//大端
-            double theta2 = sss[15];//大端
-            double alp1 = sss[12];//顶角
-            double alp2 = sss[13];//根角
-            double b = sss[20];//齿宽
-            // Width measured along the root cone: face width b divided by cos of the root angle.
-            double config = b / Math.Cos(alp2);
-            double helalpha = sss[21];
-           
-            double Pitch_Angle_GearOne = sss[6];
-            double SketchX0GearOne = sss[19];
-            double OuterDiameterGearOne = sss[0];
-            double PitchDiameterGearOne = sss[1];
-            double RootDiameterGearOne = sss[2];
-            double InnerPitchDiameterGearOne = sss[4];
-            double InnerRootDiameterGearOne = sss[3];
-            double ConeAngleGearOne = sss[9];
-            double WidthBottomGearOne = sss[5];
-            double OutRealAngleGearOne = sss[11];
+            double[] cone = this.shengchengjisuan(bIsGear1);//取得结果
+            double GearN = cone[17];//齿数
+            double helixAngle = cone[14];//螺旋角
+            double pitchAngle = cone[15];//分锥角
+            double alp1 = cone[12];//顶角
+            double alp2 = cone[13];//根角
+            double coneDistance = cone[20];//锥距
+            // The cone distance measured along the root cone.
+            double rootConeDistance = coneDistance / Math.Cos(alp2);
+            double faceWidth = cone[21];//齿宽
+            double rootRadius = cone[6];
+            double rootOffset = cone[19];
+            double pitchHeight = cone[0];
+            double tipHeight = cone[1];
+            double apexHeight = cone[2];
+            double innerPitchX = cone[4];
+            double innerRootX = cone[3];
+            double innerRootRadius = cone[9];
+            double innerTipX = cone[5];
+            double innerTipRadius = cone[11];
 
 
             // The template lives under the gear folder next to the program. Generation stops if it
@@ -72,16 +71,16 @@ namespace Interop.Office.Core
             Dimension myParameter = null;
 
 
-            dimm("x0@草图1", SketchX0GearOne, ModelDocy1);
-            dimm("x1@草图1", OuterDiameterGearOne, ModelDocy1);
-            dimm("x2@草图1", PitchDiameterGearOne, ModelDocy1);
-            dimm("x3@草图1", RootDiameterGearOne, ModelDocy1);
-            dimm("x4@草图1", InnerRootDiameterGearOne, ModelDocy1);
-            dimm("x5@草图1", InnerPitchDiameterGearOne, ModelDocy1);
-            dimm("x6@草图1", WidthBottomGearOne, ModelDocy1);
-            dimm("y6@草图1", OutRealAngleGearOne, ModelDocy1);
-            dimm("y1@草图1", Pitch_Angle_GearOne, ModelDocy1);
-            dimm("y4@草图1", ConeAngleGearOne, ModelDocy1);
+            dimm("x0@草图1", rootOffset, ModelDocy1);
+            dimm("x1@草图1", pitchHeight, ModelDocy1);
+            dimm("x2@草图1", tipHeight, ModelDocy1);
+            dimm("x3@草图1", apexHeight, ModelDocy1);
+            dimm("x4@草图1", innerRootX, ModelDocy1);
+            dimm("x5@草图1", innerPitchX, ModelDocy1);
+            dimm("x6@草图1", innerTipX, ModelDocy1);
+            dimm("y6@草图1", innerTipRadius, ModelDocy1);
+            dimm("y1@草图1", rootRadius, ModelDocy1);
+            dimm("y4@草图1", innerRootRadius, ModelDocy1);
             dimm("thf@草图1", alp2, ModelDocy1);
             dimm("tha@草图1", alp1, ModelDocy1);
 
@@ -111,27 +110,27 @@ namespace Interop.Office.Core
 
             myParameter = (Dimension)ModelDocy1.Parameter(("D1@草图2"));
             // Writing a slightly different value first means the second write always changes the
-            // dimension, even when it already held RootDiameterGearOne.
-            myParameter.SetSystemValue2(RootDiameterGearOne + 0.01, 1);
-            myParameter.SetSystemValue2(RootDiameterGearOne, 1);
+            // dimension, even when it already held apexHeight.
+            myParameter.SetSystemValue2(apexHeight + 0.01, 1);
+            myParameter.SetSystemValue2(apexHeight, 1);
 
-            double arcDomradii = RootDiameterGearOne - SketchX0GearOne;
-            // Helix pitch derived from the pitch value and theta1. It is then projected by
-            // cos(theta2), and the offset is scaled by 1/cos(theta2) to match.
-            double Circumference = 2 * Math.PI * Pitch_Angle_GearOne / Math.Tan(theta1);
-            double blendOffset = arcDomradii / Circumference;
-            // The taper angle for the helix is the difference between theta2 and the root angle.
-            double htheta = theta2 - alp2;
+            double helixHeight = apexHeight - rootOffset;
+            // Helix pitch derived from the root radius and the helix angle. It is then projected by
+            // cos(pitchAngle), and the revolutions are scaled by 1/cos(pitchAngle) to match.
+            double helixPitch = 2 * Math.PI * rootRadius / Math.Tan(helixAngle);
+            double revolutions = helixHeight / helixPitch;
+            // The taper angle for the helix is the difference between pitchAngle and the root angle.
+            double taperAngle = pitchAngle - alp2;
 
-            Circumference = Circumference * Math.Cos(theta2);
-            blendOffset = blendOffset / Math.Cos(theta2);
+            helixPitch = helixPitch * Math.Cos(pitchAngle);
+            revolutions = revolutions / Math.Cos(pitchAngle);
             ModelDocy1.EditRebuild3();
             string spcurvestr = "";
 
             if (sbb > 0)
             {
                 ModelDocy1.Extension.SelectByID2("草图5", "SKETCH", 0, 0, 0, false, 1, null, 0);
-                ModelDocy1.InsertHelix(true, bRight, true, false, 0, 0, Circumference, blendOffset * 0.9, htheta, Math.PI / 2);
+                ModelDocy1.InsertHelix(true, bRight, true, false, 0, 0, helixPitch, revolutions * 0.9, taperAngle, Math.PI / 2);
 
                 //取得螺旋线或涡旋线
                 SelectionMgr objSelMgr = ModelDocy1.SelectionManager as SelectionMgr;
@@ -143,23 +142,21 @@ namespace Interop.Office.Core
             ModelDocy1.ViewZoomin();
             ModelDocy1.ViewZoomin();
 
-            string[] tsss = new string[6];//存储6个齿廓摆放草图的名称
-            // Six sections spaced by 0.22 of helalpha, so the last section sits at 1.1 × helalpha.
-            double height = helalpha * 0.22;
+            string[] sectionSketches = new string[6];//存储6个齿廓摆放草图的名称
+            // Six sections spaced by 0.22 of faceWidth, so the last section sits at 1.1 × faceWidth.
+            double height = faceWidth * 0.22;
             for (int m = 0; m < 6; m++)
             {
                 double height2 = m * height;//齿顶对应3D草图对应轴向高度
                 // Axial offset of this section's sketch origin along the cone.
-                double r2 = height2 / Math.Cos(theta2);
-                double yy = RootDiameterGearOne - (b - height2) * Math.Cos(theta2);
-                double zz = (b - height2) * Math.Sin(theta2);
-                double height4 = height2 * config / b;
-                double y4 = height4 * Math.Cos(theta2 - alp2);
-                double yy5 = RootDiameterGearOne - (config - height4) * Math.Cos(theta2 - alp2);
-                double zz5 = (config - height4) * Math.Sin(theta2 - alp2);
+                double r2 = height2 / Math.Cos(pitchAngle);
+                double yy = apexHeight - (coneDistance - height2) * Math.Cos(pitchAngle);
+                double zz = (coneDistance - height2) * Math.Sin(pitchAngle);
+                double height4 = height2 * rootConeDistance / coneDistance;
+                double y4 = height4 * Math.Cos(pitchAngle - alp2);
                 // Fraction of a turn the section twists, taken from its height along the helix
                 // pitch.
-                double sita = y4 / Circumference;
+                double sita = y4 / helixPitch;
                 double dsita = 0;
                 if (bRight)
                 {
@@ -175,12 +172,12 @@ namespace Interop.Office.Core
                 // Local module for this section, computed from the section radius zz. zz is in
                 // metres, so ×1000 gives mm and ×2 gives diameter, divided by the tooth count. For
                 // example, zz = 0.02 and GearN = 20 give 2.0.
-                double TmpGearN = zz * 2000 / GearN;
+                double sectionModule = zz * 2000 / GearN;
                 // cmbM and Mt are overwritten only so the next calculation uses the section's
                 // module. Both are restored right after GetPoints, so nothing may return between
                 // here and the restore.
-                this.cmbM.Text = TmpGearN.ToString();//重新给ddm赋值
-                Mt = TmpGearN;
+                this.cmbM.Text = sectionModule.ToString();//重新给ddm赋值
+                Mt = sectionModule;
 
                 toolCalculate.PerformClick();//执行计算
                 double[,] NC = GetPoints(bIsGear1);
@@ -201,20 +198,20 @@ namespace Interop.Office.Core
                     NC[j, 1] = NC[j, 1] / 1000;
                     // The first pass draws one flank with the point order reversed (dimension -
                     // j). The next pass mirrors the same points to -z for the opposite flank.
-                    ModelDocy1.SketchSpline(dimension - j, Math.Sin(theta2) * NC[j, 1] + r2, Math.Cos(theta2) * NC[j, 1], NC[j, 0]);
+                    ModelDocy1.SketchSpline(dimension - j, Math.Sin(pitchAngle) * NC[j, 1] + r2, Math.Cos(pitchAngle) * NC[j, 1], NC[j, 0]);
                 }
                 for (int j = 0; j <= dimension; j++)
                 {
-                    ModelDocy1.SketchSpline(dimension - j, Math.Sin(theta2) * NC[j, 1] + r2, Math.Cos(theta2) * NC[j, 1], -NC[j, 0]);
+                    ModelDocy1.SketchSpline(dimension - j, Math.Sin(pitchAngle) * NC[j, 1] + r2, Math.Cos(pitchAngle) * NC[j, 1], -NC[j, 0]);
                 }
                 SketchSegment skseg = (SketchSegment)ModelDocy1.CreateLine2(r2, 0, 0, yy, zz, 0);
                 skseg.ConstructionGeometry = true;
                 // These two lines close the profile across its first and last points, joining the
                 // two mirrored flanks.
-                ModelDocy1.CreateLine2(Math.Sin(theta2) * NC[0, 1] + r2, Math.Cos(theta2) * NC[0, 1], NC[0, 0],
-                                        Math.Sin(theta2) * NC[0, 1] + r2, Math.Cos(theta2) * NC[0, 1], -NC[0, 0]);
-                ModelDocy1.CreateLine2(Math.Sin(theta2) * NC[dimension, 1] + r2, Math.Cos(theta2) * NC[dimension, 1], NC[dimension, 0],
-                                        Math.Sin(theta2) * NC[dimension, 1] + r2, Math.Cos(theta2) * NC[dimension, 1], -NC[dimension, 0]);
+                ModelDocy1.CreateLine2(Math.Sin(pitchAngle) * NC[0, 1] + r2, Math.Cos(pitchAngle) * NC[0, 1], NC[0, 0],
+                                        Math.Sin(pitchAngle) * NC[0, 1] + r2, Math.Cos(pitchAngle) * NC[0, 1], -NC[0, 0]);
+                ModelDocy1.CreateLine2(Math.Sin(pitchAngle) * NC[dimension, 1] + r2, Math.Cos(pitchAngle) * NC[dimension, 1], NC[dimension, 0],
+                                        Math.Sin(pitchAngle) * NC[dimension, 1] + r2, Math.Cos(pitchAngle) * NC[dimension, 1], -NC[dimension, 0]);
 
                 //参数传入数据
                 ObjSldMethod.SetAtrByModel("G_Dn_" + m.ToString(), NC[101, 0].ToString(), ModelDocy1);
@@ -230,38 +227,38 @@ namespace Interop.Office.Core
                     ModelDocy1.ClearSelection2(true);
                     // The box is sized from zz and the root value so it encloses every entity just
                     // drawn in this 3D sketch.
-                    ModelDocy1.Extension.SketchBoxSelect(0, -zz, 2 * zz, 2 * RootDiameterGearOne, 3 * zz, -2 * zz);
+                    ModelDocy1.Extension.SketchBoxSelect(0, -zz, 2 * zz, 2 * apexHeight, 3 * zz, -2 * zz);
                     ModelDocy1.SketchManager.RotateOrCopy3DAboutXYZ(false, 1, false, r2, 0, 0, dsita, 0, 0);
                 }
 
                 ModelDocy1.SketchManager.Insert3DSketch(true);//完成3D草图绘制
                 //记录草图的名称，后面进行放样
-                SelectionMgr tpmSel2 = (SelectionMgr)ModelDocy1.SelectionManager;
-                Feature tpmfea = (Feature)tpmSel2.GetSelectedObject5(1);
+                SelectionMgr sketchSelection = (SelectionMgr)ModelDocy1.SelectionManager;
+                Feature sketchFeature = (Feature)sketchSelection.GetSelectedObject5(1);
                 // Closing the sketch normally leaves it selected. If it does not, the user is
                 // asked to select it by hand, and the selection is read again.
-                if (tpmfea == null)
+                if (sketchFeature == null)
                 {
                     StringOperate.Alert("请手工选中当前创建的草图，然后单击【确定】按钮！");
-                    tpmfea = (Feature)tpmSel2.GetSelectedObject5(1);
+                    sketchFeature = (Feature)sketchSelection.GetSelectedObject5(1);
                 }
                 // Section names are kept in creation order, which is the order the cut blend joins
                 // them.
-                tsss[m] = tpmfea.Name;
+                sectionSketches[m] = sketchFeature.Name;
                 ModelDocy1.ClearSelection2(true);
             }
 
-            for (int TmpNum = 0; TmpNum < tsss.Length; TmpNum++)
+            for (int TmpNum = 0; TmpNum < sectionSketches.Length; TmpNum++)
             {
                 // The first selection replaces any current selection and the rest append, so all
                 // six profiles are selected together.
                 if (TmpNum == 0)
                 {
-                    ModelDocy1.Extension.SelectByID2(tsss[TmpNum], "SKETCH",  0, 0, 0, false, 0, null, 0);
+                    ModelDocy1.Extension.SelectByID2(sectionSketches[TmpNum], "SKETCH",  0, 0, 0, false, 0, null, 0);
                 }
                 else
                 {
-                    ModelDocy1.Extension.SelectByID2(tsss[TmpNum], "SKETCH",  0, 0, 0, true, 0, null, 0);
+                    ModelDocy1.Extension.SelectByID2(sectionSketches[TmpNum], "SKETCH",  0, 0, 0, true, 0, null, 0);
                 }
             }
             ModelDocy1.ShowNamedView2(StringOperate.CEN("*等轴测"), 7);
@@ -270,23 +267,23 @@ namespace Interop.Office.Core
             ModelDocy1.ViewZoomin();
             ModelDocy1.ViewZoomin();
             ModelDocy1.ViewZoomin();
-            Feature tmprra = ModelDocy1.FeatureManager.InsertCutBlend(false, true, false, 1, 6, 6, false, 0.000, 0.000, 0, true, true);
+            Feature cutBlend = ModelDocy1.FeatureManager.InsertCutBlend(false, true, false, 1, 6, 6, false, 0.000, 0.000, 0, true, true);
 
             // If the first blend fails, it is retried with the helix curve selected as well, ahead
             // of the profiles.
-            if (tmprra == null)
+            if (cutBlend == null)
             {
                 ModelDocy1.Extension.SelectByID2(StringOperate.CEN("螺旋线/涡状线1"), "REFERENCECURVES",  0, 0, 0, false, 4098, null, 0);
-                for (int TmpNum = 0; TmpNum < tsss.Length; TmpNum++)
+                for (int TmpNum = 0; TmpNum < sectionSketches.Length; TmpNum++)
                 {
-                    ModelDocy1.Extension.SelectByID2(tsss[TmpNum], "SKETCH",  0, 0, 0, true, 0, null, 0);
+                    ModelDocy1.Extension.SelectByID2(sectionSketches[TmpNum], "SKETCH",  0, 0, 0, true, 0, null, 0);
                 }
-                tmprra = ModelDocy1.FeatureManager.InsertCutBlend(false, true, false, 1, 6, 6, false, 0.000, 0.000, 0, true, true);
+                cutBlend = ModelDocy1.FeatureManager.InsertCutBlend(false, true, false, 1, 6, 6, false, 0.000, 0.000, 0, true, true);
             }
-            if (tmprra != null)
+            if (cutBlend != null)
             {
                 ModelDocy1.ClearSelection2(true);
-                ModelDocy1.Extension.SelectByID2(tmprra.Name, "BODYFEATURE",  0, 0, 0, false, 4, null, 0);
+                ModelDocy1.Extension.SelectByID2(cutBlend.Name, "BODYFEATURE",  0, 0, 0, false, 4, null, 0);
 
                 ModelDocy1.Extension.SelectByID2("基准轴1", "AXIS",  0, 0, 0, true, 1, null, 0);
 
