@@ -157,23 +157,22 @@ namespace Interop.Office.Core
         }
 
         /// <summary>
-        /// Lofted cut between the two sketches plus the given entity; when xx3 is nonzero the helix
-        /// is added with xx3 as its selection mark, so the loft follows it.
+        /// Lofted cut between the two sketches plus the given entity; when helixMark is nonzero the
+        /// helix is added with helixMark as its selection mark, so the loft follows it.
         /// </summary>
-        private Feature fangyang(ModelDoc2 ModelDocxx, string xx1, string xx2, int xx3, Feature ftSketch6, Feature ftSketch8)
+        private Feature fangyang(ModelDoc2 model, string name, string type, int helixMark, Feature ftSketch6, Feature ftSketch8)
         {
-            ModelDocxx.ClearSelection2(true);
+            model.ClearSelection2(true);
             // Selection order matters: the first sketch starts a new selection and later calls
             // append.
-            ModelDocxx.Extension.SelectByID2(ftSketch6.Name, "SKETCH", 0.0, 0.0, 10.0, false, 1, null, 0);
-            ModelDocxx.Extension.SelectByID2(ftSketch8.Name, "SKETCH", 0.0, 0.0, 10.0, true, 1, null, 0);
-            ModelDocxx.Extension.SelectByID2(xx1, xx2, 0.0, 0.0, 0.0, true, 1, null, 0);
-            if (xx3 != 0)
+            model.Extension.SelectByID2(ftSketch6.Name, "SKETCH", 0.0, 0.0, 10.0, false, 1, null, 0);
+            model.Extension.SelectByID2(ftSketch8.Name, "SKETCH", 0.0, 0.0, 10.0, true, 1, null, 0);
+            model.Extension.SelectByID2(name, type, 0.0, 0.0, 0.0, true, 1, null, 0);
+            if (helixMark != 0)
             {
-                ModelDocxx.Extension.SelectByID2(StringOperate.CEN("螺旋线/涡状线1"), "REFERENCECURVES", 0.0, 0.0, 0.0, true, xx3, null, 0);
+                model.Extension.SelectByID2(StringOperate.CEN("螺旋线/涡状线1"), "REFERENCECURVES", 0.0, 0.0, 0.0, true, helixMark, null, 0);
             }
-            Feature result = ModelDocxx.FeatureManager.InsertCutBlend(false, true, false, 1.0, 6, 6, false, 0.0, 0.0, 0, true, true);
-            return result;
+            return model.FeatureManager.InsertCutBlend(false, true, false, 1.0, 6, 6, false, 0.0, 0.0, 0, true, true);
         }
 
         protected override void Dispose(bool disposing)

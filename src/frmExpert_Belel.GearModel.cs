@@ -351,20 +351,20 @@ namespace Interop.Office.Core
             //齿顶棱边特征草图生成点的坐标
             double[,] NC = new double[110, 2];//最多生成100个点
 
-            double pyd;
+            double zv;
             if (bIsGear1)
             {
-                pyd = sZ1 / Math.Cos(soo1);
+                zv = sZ1 / Math.Cos(soo1);
             }
             else
             {
-                pyd = sZ2 / Math.Cos(soo2);
+                zv = sZ2 / Math.Cos(soo2);
             }
-            double ddm = sMt * pyd;
+            double ddm = sMt * zv;
             double da2 = ddm - 2 * (shan + scn) * sMt;
             double df = ddm - 2 * shan * sMt;
             double da = ddm + 2 * shan * sMt;
-            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / pyd);
+            double S = ddm * Math.Sin(Math.PI / 2 / zv + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / zv);
             double A = (Math.PI * sMt - S) / ddm - Inv(sat); //齿顶点展角
 
             double Ra = da / 2;
@@ -412,26 +412,26 @@ namespace Interop.Office.Core
 
         internal double[,] GetPoints(bool bIsGear1)
         {
-            double pyd;
+            double zv;
             if (bIsGear1)
             {
                 // Tooth count divided by cos of the angle, rounded to a whole number. This count
                 // sets every diameter below.
-                pyd = Math.Round(sZ1 / Math.Cos(soo1));
+                zv = Math.Round(sZ1 / Math.Cos(soo1));
             }
             else
             {
-                pyd = Math.Round(sZ2 / Math.Cos(soo2));
+                zv = Math.Round(sZ2 / Math.Cos(soo2));
             }
 
             
-            double ddm = sMt * pyd;
+            double ddm = sMt * zv;
             double da2 = ddm - 2 * (shan + scn) * sMt;
             double db = ddm * Math.Cos(sat);
             double df = ddm - 2 * shan * sMt;
             double da = ddm + 2 * shan * sMt;
             // Tooth thickness as a chord on the ddm circle, including the profile-shift term.
-            double S = ddm * Math.Sin(Math.PI / 2 / pyd + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / pyd);
+            double S = ddm * Math.Sin(Math.PI / 2 / zv + 2 * (bIsGear1 ? sx1n : sx2n) * Math.Tan(san) / zv);
             double A1 = (Math.PI * sMt - S) / ddm - Inv(sat); //齿顶点展角
             // The sign is flipped so the profile is generated rotated the other way. It is
             // restored to positive after the points are built.
@@ -453,74 +453,74 @@ namespace Interop.Office.Core
                 Theta = Math.Acos(Rb / (Rm + sppn * sMt));
             }
 
-            double unknown = 0;
-            int m = 2;
+            double y = 0;
+            int pointCount = 2;
 
             // This loop only counts how many 0.02 rad steps fit before the profile passes da /
-            // 1.9. m starts at 2 and stops just past 95, so the point list stays under the 100
-            // slots of NC.
+            // 1.9. pointCount starts at 2 and stops just past 95, so the point list stays under
+            // the 100 slots of NC.
             for (double thetal = Theta; thetal <= 2; thetal += 0.02)
             {
-                unknown = db / 2 * Math.Sin(A1) * (Math.Sin(thetal) - thetal * Math.Cos(thetal)) + db / 2 * Math.Cos(A1) * (Math.Cos(thetal) + thetal * Math.Sin(thetal));
+                y = db / 2 * Math.Sin(A1) * (Math.Sin(thetal) - thetal * Math.Cos(thetal)) + db / 2 * Math.Cos(A1) * (Math.Cos(thetal) + thetal * Math.Sin(thetal));
 
-                m = m + 1;
-                if (unknown > da / 1.9 || m > 95)
+                pointCount = pointCount + 1;
+                if (y > da / 1.9 || pointCount > 95)
                 {
                     break;
                 }
             }
 
-            List<dbPoint> A = new List<dbPoint>();
+            List<dbPoint> points = new List<dbPoint>();
 
             //------生成渐开线线数据------------------------
             double thetal2 = Theta;
             // Points are generated from the same start angle and step as the counting loop, so
             // both loops agree on the number of points.
-            for (int i = 1; i <= m; i++)
+            for (int i = 1; i <= pointCount; i++)
             {
-                dbPoint tmp = new dbPoint();
-                tmp.x = Rb * Math.Cos(A1) * (Math.Sin(thetal2) - thetal2 * Math.Cos(thetal2)) - Rb * Math.Sin(A1) * (Math.Cos(thetal2) + thetal2 * Math.Sin(thetal2));
-                tmp.y = Rb * Math.Sin(A1) * (Math.Sin(thetal2) - thetal2 * Math.Cos(thetal2)) + Rb * Math.Cos(A1) * (Math.Cos(thetal2) + thetal2 * Math.Sin(thetal2));
-                A.Add(tmp);
+                dbPoint point = new dbPoint();
+                point.x = Rb * Math.Cos(A1) * (Math.Sin(thetal2) - thetal2 * Math.Cos(thetal2)) - Rb * Math.Sin(A1) * (Math.Cos(thetal2) + thetal2 * Math.Sin(thetal2));
+                point.y = Rb * Math.Sin(A1) * (Math.Sin(thetal2) - thetal2 * Math.Cos(thetal2)) + Rb * Math.Cos(A1) * (Math.Cos(thetal2) + thetal2 * Math.Sin(thetal2));
+                points.Add(point);
                 thetal2 += 0.02;
             }
             A1 = Math.Abs(A1);
 
 
-            string swApp2 = AllData.iSwApp.RevisionNumber();//取得软件主版本号
+            string revision = AllData.iSwApp.RevisionNumber();//取得软件主版本号
             // Major version is the text before the first dot of the revision number.
-            int versionnumber = Convert.ToInt16(swApp2.Remove(swApp2.IndexOf('.')));
+            int versionnumber = Convert.ToInt16(revision.Remove(revision.IndexOf('.')));
             if (versionnumber >= 17)
             {
                 // From version 17 on, fewer leading points are dropped as the tooth count rises: 6
                 // below 15 teeth, down to none at 40 or more. Index 1 is removed each time, so the
                 // first point always stays.
-                short tmpFixKey = 6;
-                if (pyd >= 15) tmpFixKey = 5;
-                if (pyd >= 20) tmpFixKey = 4;
-                if (pyd >= 25) tmpFixKey = 3;
-                if (pyd >= 30) tmpFixKey = 2;
-                if (pyd >= 35) tmpFixKey = 1;
-                if (pyd >= 40) tmpFixKey = 0;
-                for (int tmp = 0; tmp < tmpFixKey; tmp++)
+                short dropCount = 6;
+                if (zv >= 15) dropCount = 5;
+                if (zv >= 20) dropCount = 4;
+                if (zv >= 25) dropCount = 3;
+                if (zv >= 30) dropCount = 2;
+                if (zv >= 35) dropCount = 1;
+                if (zv >= 40) dropCount = 0;
+                for (int tmp = 0; tmp < dropCount; tmp++)
                 {
-                    A.RemoveAt(1);
+                    points.RemoveAt(1);
                 }
             }
 
-            for (int j = 0; j < A.Count; j++)
+            for (int j = 0; j < points.Count; j++)
             {
                 // Points at or below Rm are removed. The index steps back after each removal so
-                // the next element is not skipped. At least one point must remain, because A[0] is
-                // read next.
-                if (A[j].y <= Rm)
+                // the next element is not skipped. At least one point must remain, because points[0]
+                // is read next.
+                if (points[j].y <= Rm)
                 {
-                    A.RemoveAt(j);
+                    points.RemoveAt(j);
                     j--;
                 }
             }
 
-            dbPoint p0 = A[0];
+            dbPoint p0 = points[0];
             dbPoint p1 = new dbPoint();
             p1.x = p0.x * 0.9;
             p1.y = Math.Min(Rf, p0.y);
@@ -532,21 +532,21 @@ namespace Interop.Office.Core
             p5.y = p2.y;
             // Only p5 is added in front of the profile. It sits at Rm height or lower, so the
             // profile starts below the root.
-            A.Insert(0, p5);
+            points.Insert(0, p5);
 
             double[,] NC = new double[110, 2];//最多生成100个点
 
             int ii = 0;
-            while (ii < A.Count)
+            while (ii < points.Count)
             {
-                dbPoint pt = A[ii];
+                dbPoint pt = points[ii];
                 NC[ii, 0] = pt.x;
                 NC[ii, 1] = pt.y;
                 ii++;
             }
             // Slots 100 to 105 hold the point count and the section diameters and thickness.
             // CreateInSW reads them back and stores them as model properties.
-            NC[100, 0] = A.Count;//点的个数
+            NC[100, 0] = points.Count;//点的个数
             NC[100, 1] = Math.PI * ddm / Math.Tan(0);
 
 
@@ -762,12 +762,12 @@ namespace Interop.Office.Core
         /// Sets a named dimension in system units (metres or radians). Names not found in the
         /// template are skipped without error.
         /// </summary>
-        private void dimm(string strxx, double varxx, ModelDoc2 ModelDocxx)
+        private void dimm(string name, double value, ModelDoc2 model)
         {
-            Dimension myParameter = (Dimension)ModelDocxx.Parameter(strxx);
+            Dimension myParameter = (Dimension)model.Parameter(name);
             if (myParameter != null)
             {
-                myParameter.SetSystemValue2(varxx, 1);
+                myParameter.SetSystemValue2(value, 1);
             }
         }
     }

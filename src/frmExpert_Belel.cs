@@ -313,7 +313,7 @@ namespace Interop.Office.Core
         }
 
 
-        private DBMethod zzdb = null;
+        private DBMethod gearDb = null;
 
         /// <summary>
         /// Lazily opens the gear database on first use and reuses that same DBMethod for every
@@ -323,11 +323,11 @@ namespace Interop.Office.Core
         {
             get
             {
-                if (zzdb == null)
+                if (gearDb == null)
                 {
-                    zzdb = AllData.getDBMethod( dbnames.gear );
+                    gearDb = AllData.getDBMethod( dbnames.gear );
                 }
-                return zzdb;
+                return gearDb;
             }
         }
         double bb;
@@ -874,8 +874,8 @@ namespace Interop.Office.Core
         {
             get
             {
-                double tt = sb1 * Math.Tan(sbbm) / (Math.PI * sMt * (1 - 0.5 * sooor1));
-                if (tt >= 1) return Math.Round(tt, 3);
+                double ratio = sb1 * Math.Tan(sbbm) / (Math.PI * sMt * (1 - 0.5 * sooor1));
+                if (ratio >= 1) return Math.Round(ratio, 3);
                 else return 1;
             }
         }
@@ -1193,22 +1193,22 @@ namespace Interop.Office.Core
                 // Selects the table column from the pitch diameter d1. For d ≤ 125 it is "125",
                 // for d ≤ 400 it is "400", for d ≤ 800 it is "800", and above that "1600". For
                 // example, with module 2 and 20 teeth, d1 = 40, so the column is "125".
-                string zd = "125";
+                string column = "125";
 
                 if (d > 800)
-                    zd = "1600";
+                    column = "1600";
                 else if (d > 400)
-                    zd = "800";
+                    column = "800";
                 else if (d > 125)
-                    zd = "400";
+                    column = "400";
 
                 try
                 {
                     // The table's [data] column is compared in degrees, so the pitch cone angle is
                     // converted from radians here. The first row with [Mm] ≥ module and [data] ≥
                     // angle, in ID order, is used.
-                    double jjjd = soo1 * 180 / Math.PI;
-                    string _sql = "select [" + zd + "] from [J_0_Ess] where [Mm]>=" + sMt.ToString() + " and [data]>=" + jjjd.ToString() + " order by [ID] ASC limit 1";
+                    double coneAngle = soo1 * 180 / Math.PI;
+                    string _sql = "select [" + column + "] from [J_0_Ess] where [Mm]>=" + sMt.ToString() + " and [data]>=" + coneAngle.ToString() + " order by [ID] ASC limit 1";
                     object val = backFirstValue(_sql);
                     // A module or angle beyond the last row finds no row, and the allowance is "-".
                     if (val == null)
@@ -1219,22 +1219,22 @@ namespace Interop.Office.Core
                         // Convert.ToInt16 throws on non-numeric text or on a value outside the
                         // short range, and either drops into the fallback catch below. A
                         // fractional value is rounded rather than truncated.
-                        int dzb = System.Convert.ToInt16(val);
+                        int tableValue = System.Convert.ToInt16(val);
                         // Single quotes are doubled so the combo box text stays inside the SQL
                         // string literal.
-                        string zPD = cmbJmin.Text.Replace("'", "''");
+                        string jminType = cmbJmin.Text.Replace("'", "''");
 
                         // Column names are tooth grade numbers (steam1), and rows are keyed by the
                         // backlash type letter.
-                        _sql = "select [" + steam1.ToString() + "] from [J_0_Ess_i] where [Type] ='" + zPD + "' limit 1";
-                        object _is = backFirstValue(_sql);
-                        double is1 = System.Convert.ToDouble(_is);
+                        _sql = "select [" + steam1.ToString() + "] from [J_0_Ess_i] where [Type] ='" + jminType + "' limit 1";
+                        object factor = backFirstValue(_sql);
+                        double ess = System.Convert.ToDouble(factor);
 
                         // Multiplies the table value by the grade factor, then divides by 1000.
                         // For example, 50 × 1.2 / 1000 gives 0.06.
-                        is1 = dzb * is1;
-                        is1 = is1 / 1000.0;
-                        return is1.ToString();
+                        ess = tableValue * ess;
+                        ess = ess / 1000.0;
+                        return ess.ToString();
                     }
                     catch
                     {
@@ -1266,35 +1266,35 @@ namespace Interop.Office.Core
             {
 
                 double d = sd2;
-                string zd = "125";
+                string column = "125";
 
                 if (d > 800)
-                    zd = "1600";
+                    column = "1600";
                 else if (d > 400)
-                    zd = "800";
+                    column = "800";
                 else if (d > 125)
-                    zd = "400";
+                    column = "400";
 
                 try
                 {
-                    double jjjd = soo2 * 180 / Math.PI;
-                    string _sql = "select [" + zd + "] from J_0_Ess where [Mm]>=" + sMt.ToString() + " and [data]>=" + jjjd.ToString() + " order by [ID] ASC limit 1";
+                    double coneAngle = soo2 * 180 / Math.PI;
+                    string _sql = "select [" + column + "] from J_0_Ess where [Mm]>=" + sMt.ToString() + " and [data]>=" + coneAngle.ToString() + " order by [ID] ASC limit 1";
                     object val = backFirstValue(_sql);
                     if (val == null)
                         return "-";
 
                     try
                     {
-                        int dzb = System.Convert.ToInt16(val);
-                        string zPD = cmbJmin.Text.Replace("'", "''");
+                        int tableValue = System.Convert.ToInt16(val);
+                        string jminType = cmbJmin.Text.Replace("'", "''");
 
-                        _sql = "select [" + steam2.ToString() + "] from [J_0_Ess_i] where [Type] ='" + zPD + "' limit 1";
-                        object _is = backFirstValue(_sql);
-                        double is1 = System.Convert.ToDouble(_is);
+                        _sql = "select [" + steam2.ToString() + "] from [J_0_Ess_i] where [Type] ='" + jminType + "' limit 1";
+                        object factor = backFirstValue(_sql);
+                        double ess = System.Convert.ToDouble(factor);
 
-                        is1 = dzb * is1;
-                        is1 = is1 / 1000.0;
-                        return is1.ToString();
+                        ess = tableValue * ess;
+                        ess = ess / 1000.0;
+                        return ess.ToString();
                     }
                     catch
                     {
