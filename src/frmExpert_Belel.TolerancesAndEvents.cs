@@ -1148,7 +1148,6 @@ namespace Interop.Office.Core
             // their style and colour, and the data is recomputed for the selected gear.
             if (btnGear1.FlatStyle != FlatStyle.Popup)
             {
-                #region pictureBox1.Image
                 btnGear1.FlatStyle = FlatStyle.Popup;
                 btnGear2.BackColor = btnGear1.BackColor;
                 btnGear1.BackColor = Color.White;
@@ -1156,7 +1155,6 @@ namespace Interop.Office.Core
                 PicExternalD.Visible = false;
                 picInternalD.Visible = true;
                 UpdateDimensions();
-                #endregion
             }
         }
 
@@ -1164,7 +1162,6 @@ namespace Interop.Office.Core
         {
             if (btnGear2.FlatStyle != FlatStyle.Popup)
             {
-                #region pictureBox1.Image
                 btnGear2.FlatStyle = FlatStyle.Popup;
                 btnGear1.BackColor = btnGear2.BackColor;
                 btnGear2.BackColor = Color.White;                
@@ -1172,7 +1169,6 @@ namespace Interop.Office.Core
                 PicExternalD.Visible = true;
                 picInternalD.Visible = false;
                 UpdateDimensions();
-                #endregion
             }
         }
 

@@ -308,7 +308,7 @@ namespace Interop.Office.Core
             }
         }
         #endregion
-        #region 弹簧系数
+        #region 传动效率
         private void txtE_TextChanged(object sender, EventArgs e)
         {
             try
@@ -585,17 +585,17 @@ namespace Interop.Office.Core
                 DataRow row = myTab.NewRow();
                 myTab.Rows.Add(row);
             }
-            string aa = "";
+            string grade = "";
             // With equal grades only one number is written, otherwise all three. For example 7, 7,
             // 7 gives "7-" followed by the Jmin and Jmax texts, while 7, 8, 7 gives "7-8-7-"
             // followed by them.
             if (steam1 == steam2 && steam1 == steam3)
             {
-                aa = steam1 + "-" + cmbJmin.Text + "-" + cmbJmax.Text + "  GB 11365";
+                grade = steam1 + "-" + cmbJmin.Text + "-" + cmbJmax.Text + "  GB 11365";
             }
             else
             {
-                aa = steam1 + "-" + steam2 + "-" + steam3 + "-" + cmbJmin.Text + "-" + cmbJmax.Text + "  GB 11365";
+                grade = steam1 + "-" + steam2 + "-" + steam3 + "-" + cmbJmin.Text + "-" + cmbJmax.Text + "  GB 11365";
             }
             int mytt = 0;
             myTab.Rows[mytt][0] = "模数";
@@ -659,7 +659,7 @@ namespace Interop.Office.Core
                 mytt = mytt + 1;
                 myTab.Rows[mytt][0] = "精度等级";
                 myTab.Rows[mytt][1] = "";
-                myTab.Rows[mytt][2] = "" + aa.ToString();
+                myTab.Rows[mytt][2] = grade;
                 mytt = mytt + 1;
                 myTab.Rows[mytt][0] = "轴交角";
                 myTab.Rows[mytt][1] = "Σ";
@@ -702,7 +702,7 @@ namespace Interop.Office.Core
                 mytt = mytt + 1;
                 myTab.Rows[mytt][0] = "精度等级";
                 myTab.Rows[mytt][1] = "";
-                myTab.Rows[mytt][2] = "" + aa.ToString();
+                myTab.Rows[mytt][2] = grade;
                 mytt = mytt + 1;
                 myTab.Rows[mytt][0] = "轴交角";
                 myTab.Rows[mytt][1] = "Σ";
@@ -761,20 +761,20 @@ namespace Interop.Office.Core
                     {
                         cusName = "配对齿轮齿数";
                     }
-                    string cLst = dr[2].ToString();
+                    string propertyValue = dr[2].ToString();
                     // The old value is deleted first because Add2 does not overwrite a property
                     // that already exists, so a re-run would otherwise keep stale values.
                     myManager.Delete(cusName);
-                    myManager.Add2(cusName, (int)swCustomInfoType_e.swCustomInfoText, cLst);
+                    myManager.Add2(cusName, (int)swCustomInfoType_e.swCustomInfoText, propertyValue);
                 }
             }
 
-            ExcelOperate Excel1 = new ExcelOperate();
+            ExcelOperate excel = new ExcelOperate();
             // Insertion stops only when bHasSetUpExcel2 returns 0 and bHasSetUpExcel is also
             // false.
-            if (Excel1.bHasSetUpExcel2() == 0)
+            if (excel.bHasSetUpExcel2() == 0)
             {
-                if (Excel1.bHasSetUpExcel() == false)
+                if (excel.bHasSetUpExcel() == false)
                 {
                     StringOperate.Alert("您没有安装Excel软件，无法插入Excel参数表！");
                     return;
@@ -782,13 +782,13 @@ namespace Interop.Office.Core
             }
             // The tick count makes each temporary file name distinct, so repeated inserts do not
             // collide on one file.
-            string tempDir = Path.GetTempPath() + System.DateTime.Now.Ticks.ToString() + PSetUp.ExcelExtension;
+            string tempFile = Path.GetTempPath() + System.DateTime.Now.Ticks.ToString() + PSetUp.ExcelExtension;
             // This conversion runs after the drawing properties were written, so only the
             // spreadsheet receives the converted text.
             myTab = StringOperate.Big5Convert(myTab);
             try
             {
-                Excel1.SetExcelFromTableCOM(myTab, tempDir, null, false, true);
+                excel.SetExcelFromTableCOM(myTab, tempFile, null, false, true);
             }
             catch (Exception ex)
             {
@@ -798,7 +798,7 @@ namespace Interop.Office.Core
             {
                 mSwModel.Extension.SelectByID2(StringOperate.CEN("工作表"), "OLEITEM", 0, 0, 0, false, 0, null, 0);
 
-                mSwModel.InsertObjectFromFile(tempDir, false, -0.5, 0.5, 0);
+                mSwModel.InsertObjectFromFile(tempFile, false, -0.5, 0.5, 0);
                 // The report file is rewritten on every call and then embedded at the origin. The
                 // spreadsheet goes in at (-0.5, 0.5).
                 string sFilePath = AllData.StartUpPath + @"\gear\report.txt";
